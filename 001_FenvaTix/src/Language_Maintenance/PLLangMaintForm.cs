@@ -23,6 +23,9 @@ namespace FenvaTix.Language_Maintenance
         public PLLangMaintForm()
         {
             InitializeComponent();
+            // The designer names the table before its data set holds it, and Mono drops such a
+            // data member, which leaves the grid bound to the data set; bind it to the table.
+            xmlBindingSource.DataMember = xmlLangTable.TableName;
             xmlLangTable.TableNewRow += new DataTableNewRowEventHandler( xmlLangTable_TableNewRow );
             // Reload, settings-file and edit actions stay disabled until a program and language
             // have been loaded.
@@ -59,7 +62,7 @@ namespace FenvaTix.Language_Maintenance
                 {
                     // A blank category is replaced with "General" on the entry itself, so the next
                     // settings save keeps the new name.
-                    if( entry.Category.Trim() == "" )
+                    if( entry.Category == null || entry.Category.Trim() == "" )
                     {
                         entry.Category = "General";
                     }
@@ -84,7 +87,7 @@ namespace FenvaTix.Language_Maintenance
             {
                 // Blank language names are left out, so list indexes may not match positions in
                 // settings.Languages.
-                if( entry.Name.Trim() != "" )
+                if( entry.Name != null && entry.Name.Trim() != "" )
                 {
                     langList.Items.Add( entry.Name );
                 }
@@ -166,7 +169,7 @@ namespace FenvaTix.Language_Maintenance
                 string filename_test;
                 // A blank IniFilename leaves the result as "", which callers read as "no settings
                 // file".
-                if (selectedProgram.IniFilename.Trim() != "")
+                if (selectedProgram.IniFilename != null && selectedProgram.IniFilename.Trim() != "")
                 {
                     // Reading this property has a side effect. With IniFilename "App" and
                     // extension "de", it looks for data_directory\App.de, and if that is missing

@@ -1,0 +1,26 @@
+using System;
+using System.Windows.Forms;
+
+namespace FenvaTix.Language_Maintenance
+{
+    public partial class LangSetup : Form
+    {
+        private PLLangMaintForm mainForm;
+
+        public LangSetup(PLLangMaintForm mainForm)
+        {
+            InitializeComponent();
+            this.mainForm = mainForm;
+            // The grid edits the main form's list itself; the main form saves it when it closes.
+            langBindingSource.DataSource = mainForm.settings.Languages;
+        }
+
+        private void LangSetup_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            // A cell still being edited is committed first, so the language list shows it.
+            langGridView.EndEdit();
+            langBindingSource.EndEdit();
+            mainForm.LoadLangList();
+        }
+    }
+}

@@ -61,6 +61,11 @@ namespace FenvaTix.Tests
             return (T)form.Controls.Find(name, true).Single();
         }
 
+        protected T Field<T>(string name)
+        {
+            return (T)typeof(PLLangMaintForm).GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+        }
+
         protected void Click(string toolStrip, string item)
         {
             Find<ToolStrip>(toolStrip).Items[item].PerformClick();

@@ -1,5 +1,8 @@
+using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -7,6 +10,8 @@ namespace FenvaTix.Tests
 {
     public class LangMaintFormTests : Fixture
     {
+        private const string TillEnglish = "<Hello_x0020_World>Hi all</Hello_x0020_World><_x0031_st>First</_x0031_st>";
+
         [Fact]
         public void StartListsProgramsByCategoryAndLanguages()
         {
@@ -24,7 +29,7 @@ namespace FenvaTix.Tests
         [Fact]
         public void LoadShowsDecodedRows()
         {
-            File.WriteAllText(Path.Combine(dataDir, "Language", "Till.en"), LangFile("<Hello_x0020_World>Hi all</Hello_x0020_World>", "<_x0031_st>First</_x0031_st>"));
+            Write(@"Language/Till.en", LangFile(TillEnglish));
             Open(TwoProgramsTwoLanguages);
             SelectProgram("Till");
 
@@ -32,6 +37,119 @@ namespace FenvaTix.Tests
             Assert.Equal(new[] { "Hello World", "1st" }, Rows("Reference"));
             Assert.Equal(new[] { "Hi all", "First" }, Rows("Edit"));
             Assert.True(Find<ToolStrip>("xmlIOToolStrip").Items["saveToolStripButton"].Enabled);
+        }
+
+        [Fact]
+        public void LoadSeedsMissingLanguageFromAnother()
+        {
+            Write(@"Language/Till.en", LangFile(TillEnglish));
+            Open(TwoProgramsTwoLanguages);
+            SelectProgram("Till");
+            Find<ComboBox>("langList").SelectedItem = "German";
+            Application.DoEvents();
+
+            Assert.Equal(File.ReadAllText(Path.Combine(dataDir, "Language", "Till.en")), File.ReadAllText(Path.Combine(dataDir, "Language", "Till.de")));
+            Assert.Equal(new[] { "Hi all", "First" }, Rows("Edit"));
+        }
+
+        [Fact]
+        public void LoadWithNoFileTurnsEditingOffAndMarksFilename()
+        {
+            Open(TwoProgramsTwoLanguages);
+            SelectProgram("Office");
+
+            ErrorProvider errors = Field<ErrorProvider>("defaultErrorProvider");
+            Assert.NotEqual("", errors.GetError(Find<TextBox>("langFilenameTextBox")));
+            Assert.False(Find<ToolStrip>("xmlIOToolStrip").Items["saveToolStripButton"].Enabled);
+            Assert.False(Find<ToolStrip>("xmlBindingNavigator").Enabled);
+            Assert.Empty(Rows("Reference"));
+        }
+
+        [Fact]
+        public void EditedRowsAreSavedEncodedAndReloaded()
+        {
+            Write(@"Language/Till.en", LangFile("<One>One</One><Two>Two</Two>"));
+            Open(TwoProgramsTwoLanguages);
+            SelectProgram("Till");
+
+            ToolStrip navigator = Find<ToolStrip>("xmlBindingNavigator");
+            navigator.Items["textToAddToolStripTextBox"].Text = "New entry";
+            Click("xmlBindingNavigator", "customAddToolStripButton");
+            Assert.Equal("", navigator.Items["textToAddToolStripTextBox"].Text);
+            ((BindingSource)Find<DataGridView>("xmlGridView").DataSource).Position = 0;
+            Click("xmlBindingNavigator", "bindingNavigatorDeleteItem");
+            Find<DataGridView>("xmlGridView").Rows[0].Cells[2].Value = "Zwei";
+            Click("xmlIOToolStrip", "saveToolStripButton");
+
+            string saved = File.ReadAllText(Path.Combine(dataDir, "Language", "Till.en"));
+            Assert.Contains("<Two>Zwei</Two>", saved);
+            Assert.Contains("<New_x0020_entry>New entry</New_x0020_entry>", saved);
+            Assert.DoesNotContain("<One>", saved);
+            Click("xmlIOToolStrip", "reloadToolStripButton");
+            Assert.Equal(new[] { "Two", "New entry" }, Rows("Reference"));
+            Assert.Equal(new[] { "Zwei", "New entry" }, Rows("Edit"));
+        }
+
+        [Fact]
+        public void TestPrefixesAreAddedOnceAndRemoved()
+        {
+            Write(@"Language/Till.en", LangFile(TillEnglish));
+            Open(TwoProgramsTwoLanguages);
+            SelectProgram("Till");
+            ToolStrip menu = Find<MenuStrip>("mainMenu");
+            ((ToolStripMenuItem)menu.Items["viewToolStripMenuItem"]).DropDownItems["testModeToolStripMenuItem"].PerformClick();
+            Assert.True(Find<ToolStrip>("xmlIOToolStrip").Items["addTestPrefixToolStripButton"].Available);
+
+            Click("xmlIOToolStrip", "addTestPrefixToolStripButton");
+            Click("xmlIOToolStrip", "addTestPrefixToolStripButton");
+            Assert.Equal(new[] { "_x0000_Hi all", "_x0000_First" }, Rows("Edit"));
+            Click("xmlIOToolStrip", "remTestPrefixToolStripButton");
+            Assert.Equal(new[] { "Hi all", "First" }, Rows("Edit"));
+        }
+
+        [Fact]
+        public void ExitSavesSettingsInDataDirectory()
+        {
+            Open(TwoProgramsTwoLanguages);
+            File.Delete(Path.Combine(dataDir, "Language Maintenance.xml"));
+            Find<Button>("exitButton").PerformClick();
+
+            string saved = File.ReadAllText(Path.Combine(dataDir, "Language Maintenance.xml"));
+            Assert.Contains("<Name>Office</Name>", saved);
+            Assert.Contains("<FileExtension>de</FileExtension>", saved);
+        }
+
+        [Fact]
+        public void EditIniFileCopiesIniAndStartsEditorOnIt()
+        {
+            Write(@"Language/Till.en", LangFile(TillEnglish));
+            Write("App.ini", "a=1\nb=2\n");
+            string bin = Path.Combine(dataDir, "bin");
+            Directory.CreateDirectory(bin);
+            string stub = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/Notepad.exe"));
+            File.WriteAllText(Path.Combine(bin, "Notepad.exe"), "#!/bin/sh\n'" + stub + "' \"$@\" > '" + dataDir + "/editor.out'\n");
+            Process.Start("chmod", "+x '" + Path.Combine(bin, "Notepad.exe") + "'").WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
+            try
+            {
+                Open(TwoProgramsTwoLanguages);
+                SelectProgram("Till");
+                Find<ComboBox>("langList").SelectedItem = "German";
+                Click("xmlIOToolStrip", "editIniFiletoolStripButton");
+
+                Assert.Equal("a=1\nb=2\n", File.ReadAllText(Path.Combine(dataDir, "App.de")));
+                string output = Path.Combine(dataDir, "editor.out");
+                for (int i = 0; i < 100 && (!File.Exists(output) || !File.ReadAllText(output).EndsWith("b=2\n")); i++)
+                {
+                    Thread.Sleep(100);
+                }
+                Assert.Equal("Notepad: " + Path.Combine(dataDir, "App.de") + "\na=1\nb=2\n", File.ReadAllText(output));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
         }
     }
 }

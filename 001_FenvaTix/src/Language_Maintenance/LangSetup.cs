@@ -15,6 +15,11 @@ namespace FenvaTix.Language_Maintenance
             langBindingSource.DataSource = mainForm.settings.Languages;
         }
 
+        private void closeToolStripButton_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
         private void LangSetup_FormClosed(object sender, FormClosedEventArgs e)
         {
             // A cell still being edited is committed first, so the language list shows it.

@@ -15,6 +15,11 @@ namespace FenvaTix.Language_Maintenance
             programsBindingSource.DataSource = mainForm.settings.Programs;
         }
 
+        private void closeToolStripButton_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
         private void Programs_Setup_FormClosed(object sender, FormClosedEventArgs e)
         {
             // A cell still being edited is committed first, so the programs list shows it.

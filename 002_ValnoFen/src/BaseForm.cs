@@ -477,14 +477,14 @@ namespace ValnoFen
         private void SendToSystemTray()
         {
             // Sets Minimized before hiding, since RestoreFromSysTray only shows the form again
-            // while it is in that state.
+            // while it is in that state or hidden; Mono forgets the state of a hidden window.
             WindowState = FormWindowState.Minimized;
             this.Hide();
         }
 
         private void RestoreFromSysTray()
         {
-            if (WindowState == FormWindowState.Minimized)
+            if (WindowState == FormWindowState.Minimized || !this.Visible)
             {
                 this.Show();
                 WindowState = FormWindowState.Normal;

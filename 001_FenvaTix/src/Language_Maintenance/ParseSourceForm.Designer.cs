@@ -18,6 +18,7 @@ namespace FenvaTix.Language_Maintenance
             this.stringsList = new System.Windows.Forms.ListBox();
             this.openButton = new System.Windows.Forms.Button();
             this.saveButton = new System.Windows.Forms.Button();
+            this.closeButton = new System.Windows.Forms.Button();
             this.openFileDialog = new System.Windows.Forms.OpenFileDialog();
             this.saveFileDialog = new System.Windows.Forms.SaveFileDialog();
             this.SuspendLayout();
@@ -36,7 +37,7 @@ namespace FenvaTix.Language_Maintenance
             // openButton
             // 
             this.openButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.openButton.Location = new System.Drawing.Point(324, 338);
+            this.openButton.Location = new System.Drawing.Point(243, 338);
             this.openButton.Name = "openButton";
             this.openButton.Size = new System.Drawing.Size(75, 23);
             this.openButton.TabIndex = 1;
@@ -47,13 +48,26 @@ namespace FenvaTix.Language_Maintenance
             // saveButton
             // 
             this.saveButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.saveButton.Location = new System.Drawing.Point(405, 338);
+            this.saveButton.Location = new System.Drawing.Point(324, 338);
             this.saveButton.Name = "saveButton";
             this.saveButton.Size = new System.Drawing.Size(75, 23);
             this.saveButton.TabIndex = 2;
             this.saveButton.Text = "Save...";
             this.saveButton.UseVisualStyleBackColor = true;
             this.saveButton.Click += new System.EventHandler(this.saveButton_Click);
+            // 
+            // closeButton
+            // 
+            this.closeButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.closeButton.Image = global::FenvaTix.Language_Maintenance.Properties.Resources.button_cancel;
+            this.closeButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.closeButton.Location = new System.Drawing.Point(405, 338);
+            this.closeButton.Name = "closeButton";
+            this.closeButton.Size = new System.Drawing.Size(75, 23);
+            this.closeButton.TabIndex = 3;
+            this.closeButton.Text = "Close";
+            this.closeButton.UseVisualStyleBackColor = true;
+            this.closeButton.Click += new System.EventHandler(this.closeButton_Click);
             // 
             // openFileDialog
             // 
@@ -74,6 +88,7 @@ namespace FenvaTix.Language_Maintenance
             this.Controls.Add(this.stringsList);
             this.Controls.Add(this.openButton);
             this.Controls.Add(this.saveButton);
+            this.Controls.Add(this.closeButton);
             this.Name = "ParseSourceForm";
             this.Text = "Parse Source File";
             this.ResumeLayout(false);
@@ -83,6 +98,7 @@ namespace FenvaTix.Language_Maintenance
         private System.Windows.Forms.ListBox stringsList;
         private System.Windows.Forms.Button openButton;
         private System.Windows.Forms.Button saveButton;
+        private System.Windows.Forms.Button closeButton;
         private System.Windows.Forms.OpenFileDialog openFileDialog;
         private System.Windows.Forms.SaveFileDialog saveFileDialog;
     }

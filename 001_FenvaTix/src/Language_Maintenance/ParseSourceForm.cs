@@ -101,5 +101,10 @@ namespace FenvaTix.Language_Maintenance
                 }
             }
         }
+
+        private void closeButton_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
     }
 }

@@ -477,7 +477,7 @@ namespace ValnoFen
         private void SendToSystemTray()
         {
             // Sets Minimized before hiding, since RestoreFromSysTray only shows the form again
-            // while it is in that state or hidden; Mono forgets the state of a hidden window.
+            // while it is in that state or hidden (Mono may report a hidden window as Normal).
             WindowState = FormWindowState.Minimized;
             this.Hide();
         }

@@ -34,7 +34,6 @@ namespace ValnoFen.Tests
                 }
             });
             Assert.Equal(999, server.Log().Length);
-            Client(server.port).GetFilesToDownload(1);
             server.OnWindow(() => server.form.AddLogEntryDelegate(new LogEntryEventArgs("entry 1000")));
             Assert.Equal(new[] { "Log cleared by Server" }, server.Log());
         }

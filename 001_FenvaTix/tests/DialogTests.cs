@@ -51,6 +51,7 @@ namespace FenvaTix.Tests
             Find<Button>("editProgramsButton").PerformClick();
             Programs_Setup programs = OpenedForm<Programs_Setup>();
             AddRow(programs, "programsGridView", "Back Office", "Back");
+            AddRow(programs, "programsGridView", "Kiosk", "Kiosk");
             programs.Close();
             Find<Button>("eidtLangButton").PerformClick();
             LangSetup languages = OpenedForm<LangSetup>();
@@ -58,7 +59,7 @@ namespace FenvaTix.Tests
             languages.Close();
 
             ListViewGroup general = Find<ListView>("programsList").Groups.Cast<ListViewGroup>().Single(g => g.Header == "General");
-            Assert.Equal("Back Office", general.Items.Cast<ListViewItem>().Single().Text);
+            Assert.Equal(new[] { "Back Office", "Kiosk" }, general.Items.Cast<ListViewItem>().Select(i => i.Text));
             Assert.Equal(new[] { "English", "German" }, Find<ComboBox>("langList").Items.Cast<string>());
             SelectProgram("Back Office");
             Assert.Equal("", Find<TextBox>("iniFilenameTextBox").Text);

@@ -72,22 +72,44 @@ namespace FenvaTix.Tests
             Open(TwoProgramsTwoLanguages);
             SelectProgram("Till");
 
-            ToolStrip navigator = Find<ToolStrip>("xmlBindingNavigator");
-            navigator.Items["textToAddToolStripTextBox"].Text = "New entry";
-            Click("xmlBindingNavigator", "customAddToolStripButton");
-            Assert.Equal("", navigator.Items["textToAddToolStripTextBox"].Text);
-            ((BindingSource)Find<DataGridView>("xmlGridView").DataSource).Position = 0;
+            ToolStripItem textToAdd = Find<ToolStrip>("xmlBindingNavigator").Items["textToAddToolStripTextBox"];
+            Assert.Equal(100, textToAdd.Width);
+            foreach (string text in new[] { "New entry", "Change due" })
+            {
+                textToAdd.Text = text;
+                Click("xmlBindingNavigator", "customAddToolStripButton");
+                Assert.Equal("", textToAdd.Text);
+            }
+            DataGridView grid = Find<DataGridView>("xmlGridView");
+            grid.Rows[1].Cells[2].Value = "Zwei";
+            // A user picks the last row by clicking its Edit cell, which the grid opens for editing.
+            grid.CurrentCell = grid.Rows[3].Cells[2];
+            grid.BeginEdit(true);
+            string message = null;
+            System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 100 };
+            closer.Tick += (sender, e) =>
+            {
+                // Under Mono a message box would block the test: it is closed and its title kept.
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
+                {
+                    message = box.Text;
+                    box.Close();
+                }
+            };
+            closer.Start();
             Click("xmlBindingNavigator", "bindingNavigatorDeleteItem");
-            Find<DataGridView>("xmlGridView").Rows[0].Cells[2].Value = "Zwei";
+            closer.Stop();
+            Assert.Null(message);
             Click("xmlIOToolStrip", "saveToolStripButton");
 
             string saved = File.ReadAllText(Path.Combine(dataDir, "Language", "Till.en"));
+            Assert.Contains("<One>One</One>", saved);
             Assert.Contains("<Two>Zwei</Two>", saved);
             Assert.Contains("<New_x0020_entry>New entry</New_x0020_entry>", saved);
-            Assert.DoesNotContain("<One>", saved);
+            Assert.DoesNotContain("Change", saved);
             Click("xmlIOToolStrip", "reloadToolStripButton");
-            Assert.Equal(new[] { "Two", "New entry" }, Rows("Reference"));
-            Assert.Equal(new[] { "Zwei", "New entry" }, Rows("Edit"));
+            Assert.Equal(new[] { "One", "Two", "New entry" }, Rows("Reference"));
+            Assert.Equal(new[] { "One", "Zwei", "New entry" }, Rows("Edit"));
         }
 
         [Fact]

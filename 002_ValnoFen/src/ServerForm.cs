@@ -1,7 +1,9 @@
 using System;
+using System.Collections;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Channels.Tcp;
+using System.Runtime.Serialization.Formatters;
 
 namespace ValnoFen
 {
@@ -23,7 +25,10 @@ namespace ValnoFen
             Server.settings = settings;
             Server.serverForm = this;
 
-            ChannelServices.RegisterChannel(new TcpChannel(settings.connection.port), false);
+            // CreateUploadSlot is handed the client's FileInfo by reference, which the channel
+            // reads only at the Full filter level.
+            ChannelServices.RegisterChannel(new TcpChannel(new Hashtable { { "port", settings.connection.port } }, null,
+                new BinaryServerFormatterSinkProvider { TypeFilterLevel = TypeFilterLevel.Full }), false);
             // A client reaches the server at tcp://<host>:<port>/Server.
             RemotingConfiguration.RegisterWellKnownServiceType(typeof(Server), "Server",
                 WellKnownObjectMode.SingleCall);

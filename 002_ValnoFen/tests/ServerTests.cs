@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Runtime.Remoting.Channels;
+using System.Runtime.Remoting.Channels.Tcp;
 using System.Text;
 using Xunit;
 
@@ -50,14 +52,31 @@ namespace ValnoFen.Tests
         [Fact]
         public void UploadSlotIsAWritableInboxStream()
         {
-            FileInfo destInfo;
-            FileStream destStream;
-            // The slot is the server's own stream, so the server is called in its own process.
-            Assert.Null(new Server().CreateUploadSlot(new FileInfo("journal.txt"), out destInfo, out destStream, TransferFileType.Journal));
-            destStream.Write(new byte[] { 65, 66 }, 0, 2);
-            destStream.Close();
+            // The store client runs in a domain of its own, with its own channel.
+            AppDomain clientDomain = AppDomain.CreateDomain("store client", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                clientDomain.SetData("port", server.port);
+                clientDomain.DoCallBack(UploadThroughSlot);
+            }
+            finally
+            {
+                AppDomain.Unload(clientDomain);
+            }
 
             Assert.Equal("AB", File.ReadAllText(Path.Combine(Inbox, "journal.txt")));
+        }
+
+        private static void UploadThroughSlot()
+        {
+            // As the README sets up a client: its channel listens, since the server reads the
+            // FileInfo it is handed from the client.
+            ChannelServices.RegisterChannel(new TcpChannel(0), false);
+            FileInfo destInfo;
+            FileStream destStream;
+            Assert.Null(Client((int)AppDomain.CurrentDomain.GetData("port")).CreateUploadSlot(new FileInfo("journal.txt"), out destInfo, out destStream, TransferFileType.Journal));
+            destStream.Write(new byte[] { 65, 66 }, 0, 2);
+            destStream.Close();
         }
 
         [Fact]

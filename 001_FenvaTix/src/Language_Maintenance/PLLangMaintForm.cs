@@ -26,6 +26,14 @@ namespace FenvaTix.Language_Maintenance
             // The designer names the table before its data set holds it, and Mono drops such a
             // data member, which leaves the grid bound to the data set; bind it to the table.
             xmlBindingSource.DataMember = xmlLangTable.TableName;
+            // Mono sizes a hosted text box by its text, which leaves the empty Add box no width;
+            // it keeps the designer's width of 100.
+            textToAddToolStripTextBox.TextBox.MinimumSize = new Size( 100, 0 );
+            // Mono's navigator removes the current row without validating the grid first, and the
+            // grid then commits the cell in edit into the removed row. The cell's edit is ended
+            // first: setting DeleteItem again puts the navigator's own handler after this one.
+            bindingNavigatorDeleteItem.Click += delegate { xmlGridView.EndEdit(); };
+            xmlBindingNavigator.DeleteItem = bindingNavigatorDeleteItem;
             xmlLangTable.TableNewRow += new DataTableNewRowEventHandler( xmlLangTable_TableNewRow );
             // Reload, settings-file and edit actions stay disabled until a program and language
             // have been loaded.
@@ -50,6 +58,13 @@ namespace FenvaTix.Language_Maintenance
             foreach( CustomSettings.ProgramsEntry entry in settings.Programs )
             {
                 ListViewGroup group = null;
+                // A blank category is replaced with "General" on the entry itself, before the
+                // groups are searched, so that blank categories share one group and the next
+                // settings save keeps the new name.
+                if( entry.Category == null || entry.Category.Trim() == "" )
+                {
+                    entry.Category = "General";
+                }
                 foreach( ListViewGroup g in programsList.Groups )
                 {
                     if( g.Header == entry.Category )
@@ -60,12 +75,6 @@ namespace FenvaTix.Language_Maintenance
                 }
                 if( group == null )
                 {
-                    // A blank category is replaced with "General" on the entry itself, so the next
-                    // settings save keeps the new name.
-                    if( entry.Category == null || entry.Category.Trim() == "" )
-                    {
-                        entry.Category = "General";
-                    }
                     group = new ListViewGroup( entry.Category );
                     programsList.Groups.Add( group );
                 }

@@ -85,6 +85,28 @@ namespace FenvaTix.Tests
             return rows.Cast<System.Data.DataRowView>().Select(r => r[column].ToString()).ToArray();
         }
 
+        /// <summary>
+        /// Runs the action and returns the title of the message box that it showed, or null. Under
+        /// Mono a message box would block the test, so it is closed.
+        /// </summary>
+        protected static string MessageShownBy(Action action)
+        {
+            string message = null;
+            Timer closer = new Timer { Interval = 100 };
+            closer.Tick += (sender, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
+                {
+                    message = box.Text;
+                    box.Close();
+                }
+            };
+            closer.Start();
+            action();
+            closer.Stop();
+            return message;
+        }
+
         public void Dispose()
         {
             if (form != null && !form.IsDisposed)

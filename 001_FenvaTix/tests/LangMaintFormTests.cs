@@ -85,21 +85,7 @@ namespace FenvaTix.Tests
             // A user picks the last row by clicking its Edit cell, which the grid opens for editing.
             grid.CurrentCell = grid.Rows[3].Cells[2];
             grid.BeginEdit(true);
-            string message = null;
-            System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 100 };
-            closer.Tick += (sender, e) =>
-            {
-                // Under Mono a message box would block the test: it is closed and its title kept.
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
-                {
-                    message = box.Text;
-                    box.Close();
-                }
-            };
-            closer.Start();
-            Click("xmlBindingNavigator", "bindingNavigatorDeleteItem");
-            closer.Stop();
-            Assert.Null(message);
+            Assert.Null(MessageShownBy(() => Click("xmlBindingNavigator", "bindingNavigatorDeleteItem")));
             Click("xmlIOToolStrip", "saveToolStripButton");
 
             string saved = File.ReadAllText(Path.Combine(dataDir, "Language", "Till.en"));
@@ -110,6 +96,14 @@ namespace FenvaTix.Tests
             Click("xmlIOToolStrip", "reloadToolStripButton");
             Assert.Equal(new[] { "One", "Two", "New entry" }, Rows("Reference"));
             Assert.Equal(new[] { "One", "Zwei", "New entry" }, Rows("Edit"));
+
+            // After a row other than the last is deleted, a new entry still gets a number of its own.
+            grid.CurrentCell = grid.Rows[0].Cells[0];
+            Click("xmlBindingNavigator", "bindingNavigatorDeleteItem");
+            textToAdd.Text = "Later";
+            Assert.Null(MessageShownBy(() => Click("xmlBindingNavigator", "customAddToolStripButton")));
+            Assert.Equal(new[] { "Two", "New entry", "Later" }, Rows("Reference"));
+            Assert.Equal(new[] { "2", "3", "4" }, Rows("#"));
         }
 
         [Fact]
@@ -122,11 +116,15 @@ namespace FenvaTix.Tests
             ((ToolStripMenuItem)menu.Items["viewToolStripMenuItem"]).DropDownItems["testModeToolStripMenuItem"].PerformClick();
             Assert.True(Find<ToolStrip>("xmlIOToolStrip").Items["addTestPrefixToolStripButton"].Available);
 
+            // A translation emptied in the grid is committed there as DBNull.
+            DataGridViewCell emptied = Find<DataGridView>("xmlGridView").Rows[1].Cells[2];
+            emptied.Value = DBNull.Value;
             Click("xmlIOToolStrip", "addTestPrefixToolStripButton");
             Click("xmlIOToolStrip", "addTestPrefixToolStripButton");
-            Assert.Equal(new[] { "_x0000_Hi all", "_x0000_First" }, Rows("Edit"));
+            Assert.Equal(new[] { "_x0000_Hi all", "_x0000_" }, Rows("Edit"));
+            emptied.Value = DBNull.Value;
             Click("xmlIOToolStrip", "remTestPrefixToolStripButton");
-            Assert.Equal(new[] { "Hi all", "First" }, Rows("Edit"));
+            Assert.Equal(new[] { "Hi all", "" }, Rows("Edit"));
         }
 
         [Fact]
@@ -139,6 +137,16 @@ namespace FenvaTix.Tests
             string saved = File.ReadAllText(Path.Combine(dataDir, "Language Maintenance.xml"));
             Assert.Contains("<Name>Office</Name>", saved);
             Assert.Contains("<FileExtension>de</FileExtension>", saved);
+        }
+
+        [Fact]
+        public void ExitReportsSettingsThatCannotBeSaved()
+        {
+            Open(TwoProgramsTwoLanguages);
+            File.Delete(Path.Combine(dataDir, "Language Maintenance.xml"));
+            Directory.CreateDirectory(Path.Combine(dataDir, "Language Maintenance.xml"));
+
+            Assert.Equal("Error", MessageShownBy(() => Find<Button>("exitButton").PerformClick()));
         }
 
         [Fact]

@@ -27,18 +27,17 @@ namespace ValnoFen
         }
 
         /// <summary>
-        /// Recurses once per interval, so each cycle deepens the stack; cancellation is only
-        /// noticed between cycles, after the full sleep.
+        /// Runs once per interval until cancelled; cancellation is only noticed between cycles,
+        /// after the full sleep.
         /// </summary>
         public void BeginMonitoring()
         {
-            if (!backgroundWorker.CancellationPending)
+            while (!backgroundWorker.CancellationPending)
             {
                 if (DoWork != null)
                     DoWork(this, new EventArgs());
                 // Sleeps whole minutes; an interval of zero polls with no pause.
                 Thread.Sleep(new TimeSpan(0, sleepIntervalMins, 0));
-                BeginMonitoring();
             }
         }//BeginMonitoring
 
@@ -65,17 +64,18 @@ namespace ValnoFen
 
         /// <summary>
         /// Copies through a temp file so the source is fully read and closed before the destination
-        /// is opened; if the second copy fails, the temp file is left behind.
+        /// is opened; the temp file is deleted whether or not the copy succeeds.
         /// </summary>
         public static void TransferFile(FileInfo sourceFileInfo, FileInfo destFileInfo, FileMode fileMode, FileAccess fileAccess)
         {
             FileStream posLogStream = null;
             FileStream tempStream = null;
             FileStream posSauStream = null;
+            FileInfo tempFileInfo = null;
             try
             {
                 posLogStream = sourceFileInfo.OpenRead();
-                FileInfo tempFileInfo = new FileInfo(Path.GetTempFileName());
+                tempFileInfo = new FileInfo(Path.GetTempFileName());
                 tempStream = tempFileInfo.OpenWrite();
                 TransferFile(posLogStream, tempStream);
 
@@ -87,13 +87,14 @@ namespace ValnoFen
                 posSauStream = new FileStream(destFileInfo.FullName, fileMode, fileAccess);
                 TransferFile(tempStream, posSauStream);
                 tempStream.Close();
-                tempFileInfo.Delete();
             }
             finally
             {
                 CloseFileStream(posLogStream);
                 CloseFileStream(tempStream);
                 CloseFileStream(posSauStream);
+                if (tempFileInfo != null)
+                    tempFileInfo.Delete();
             }
         }//TransferFile
 
@@ -128,6 +129,7 @@ namespace ValnoFen
                 // Blocks the monitor until the processor exits, so no new check starts while it
                 // runs.
                 process.WaitForExit();
+                process.Close();
                 AddLogEntry(new LogEntryEventArgs(processorInfo + " finished executing"));
             }
             else

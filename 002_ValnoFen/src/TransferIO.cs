@@ -39,10 +39,11 @@ namespace ValnoFen
         {
             FileStream sourceStream = null;
             FileStream destStream = null;
+            FileInfo sourceInfo = null;
 
             try
             {
-                FileInfo sourceInfo = new FileInfo(
+                sourceInfo = new FileInfo(
                     Path.GetTempFileName());
 
                 sourceStream = sourceInfo.OpenWrite();
@@ -58,15 +59,14 @@ namespace ValnoFen
                 TransferFile(sourceStream, destStream);
 
                 sourceStream.Close();
-
-                // The temp file is deleted only on success. If an error is thrown, the finally
-                // block still closes the streams but the temp file stays behind.
-                sourceInfo.Delete();
             }
             finally
             {
                 CloseFileStream(sourceStream);
                 CloseFileStream(destStream);
+                // The temp file is deleted once its streams are closed, also when an error is
+                // thrown.
+                if (sourceInfo != null) sourceInfo.Delete();
             }
         }
 

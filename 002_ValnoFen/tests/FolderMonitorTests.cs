@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
+using System.Linq;
 using System.Text;
 using Xunit;
 
@@ -16,12 +17,14 @@ namespace ValnoFen.Tests
         {
             public readonly List<string> log = new List<string>();
             public int cycles;
+            public readonly List<int> depths = new List<int>();
 
             public Monitor(BackgroundWorker worker, int stopAfter) : base(worker, 0)
             {
                 worker.ProgressChanged += (sender, e) => log.Add(((LogEntryEventArgs)e.UserState).message);
                 DoWork += (sender, e) =>
                 {
+                    depths.Add(new System.Diagnostics.StackTrace().FrameCount);
                     if (++cycles == stopAfter) backgroundWorker.CancelAsync();
                 };
             }
@@ -46,6 +49,8 @@ namespace ValnoFen.Tests
             monitor.BeginMonitoring();
 
             Assert.Equal(3, monitor.cycles);
+            // Each cycle runs at the same depth, so a monitor that runs for days keeps its stack.
+            Assert.Single(monitor.depths.Distinct());
         }
 
         [Fact]

@@ -136,9 +136,8 @@ namespace FenvaTix.Language_Maintenance
         }
 
         /// <summary>
-        /// Write failures are swallowed, so the caller cannot tell whether the file was written.
-        /// XmlWriter.Create truncates an existing file, so an error during serialization can leave
-        /// it partial.
+        /// Write failures are thrown to the caller once the writer is closed. XmlWriter.Create
+        /// truncates an existing file, so an error during serialization can leave it partial.
         /// </summary>
         public static void Save(ref CustomSettings settings, string filename)
         {
@@ -151,10 +150,6 @@ namespace FenvaTix.Language_Maintenance
                 xmlSettings.Indent = true;
                 xmlWriter = System.Xml.XmlWriter.Create(filename, xmlSettings);
                 thisSerializer.Serialize(xmlWriter, settings);
-            }
-
-            catch (Exception)
-            {
             }
             finally
             {

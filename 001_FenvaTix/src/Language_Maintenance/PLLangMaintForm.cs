@@ -44,10 +44,11 @@ namespace FenvaTix.Language_Maintenance
 
         private void xmlLangTable_TableNewRow(object sender, DataTableNewRowEventArgs e)
         {
-            // The "#" column is the table's read-only primary key, so each new row takes the row
-            // count plus one at the moment it is created. With 3 rows loaded, the next new row
-            // gets 4.
-            e.Row["#"] = xmlLangTable.Rows.Count + 1;
+            // The "#" column is the table's read-only primary key, so each new row takes the
+            // highest number in the table plus one at the moment it is created. With 3 rows
+            // loaded, the next new row gets 4, and still does after row 1 is deleted.
+            object lastNumber = xmlLangTable.Compute( "Max([#])", "" );
+            e.Row["#"] = ( lastNumber == DBNull.Value ? 0 : (int)lastNumber ) + 1;
         }
 
         public void LoadProgramList()
@@ -117,7 +118,7 @@ namespace FenvaTix.Language_Maintenance
         {
             foreach( DataRow row in xmlLangTable.Rows )
             {
-                string fieldValue = row["Edit"] as string ;
+                string fieldValue = row["Edit"].ToString() ;
                 // The check keeps the prefix from being added twice when the button is pressed
                 // repeatedly.
                 if( !fieldValue.StartsWith( autoFillInString ) )
@@ -131,7 +132,7 @@ namespace FenvaTix.Language_Maintenance
         {
             foreach( DataRow row in xmlLangTable.Rows )
             {
-                string fieldValue = row["Edit"] as string ;
+                string fieldValue = row["Edit"].ToString() ;
                 // Only rows that carry the prefix are changed, and only one copy of the prefix is
                 // removed from each.
                 if( fieldValue.StartsWith( autoFillInString ) )
@@ -219,7 +220,7 @@ namespace FenvaTix.Language_Maintenance
                     iniFilenameTextBox.Text = LangIniFilename ;
 
                     // Clearing first makes numbering restart at 1 for each load, because row
-                    // numbers come from the current row count.
+                    // numbers follow the highest one in the table.
                     xmlLangTable.Rows.Clear();
 
                     string ext = settings.GetLangFileExt(langList.SelectedItem.ToString());
@@ -444,12 +445,13 @@ namespace FenvaTix.Language_Maintenance
         {
             try
             {
-                // Settings are saved on close, and any failure is ignored so that closing the form
-                // is never blocked.
+                // Settings are saved on close. A failure is shown once the form has closed, so
+                // closing is never blocked.
                 CustomSettings.Save( ref settings, sysTag.data_directory + "\\" + settingsFilename);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -35,7 +35,7 @@ namespace FenvaTix.Tests
         public void LanguageAddedInLangSetupIsListedOnClose()
         {
             Open(TwoProgramsTwoLanguages);
-            Find<Button>("eidtLangButton").PerformClick();
+            Find<Button>("editLangButton").PerformClick();
             LangSetup dialog = OpenedForm<LangSetup>();
             AddRow(dialog, "langGridView", "French", "fr");
             ((ToolStrip)dialog.Controls.Find("langBindingNavigator", true).Single()).Items["closeToolStripButton"].PerformClick();
@@ -53,7 +53,7 @@ namespace FenvaTix.Tests
             AddRow(programs, "programsGridView", "Back Office", "Back");
             AddRow(programs, "programsGridView", "Kiosk", "Kiosk");
             programs.Close();
-            Find<Button>("eidtLangButton").PerformClick();
+            Find<Button>("editLangButton").PerformClick();
             LangSetup languages = OpenedForm<LangSetup>();
             AddRow(languages, "langGridView");
             languages.Close();

@@ -66,7 +66,7 @@ namespace FenvaTix.Language_Maintenance
             this.customAddToolStripButton = new System.Windows.Forms.ToolStripButton();
             this.langFilenameLabel = new System.Windows.Forms.Label();
             this.langFilenameTextBox = new System.Windows.Forms.TextBox();
-            this.eidtLangButton = new System.Windows.Forms.Button();
+            this.editLangButton = new System.Windows.Forms.Button();
             this.langList = new System.Windows.Forms.ComboBox();
             this.langLabel = new System.Windows.Forms.Label();
             this.mainSplitContainer = new System.Windows.Forms.SplitContainer();
@@ -260,7 +260,7 @@ namespace FenvaTix.Language_Maintenance
             this.editGroup.Controls.Add(this.xmlToolStripContainer);
             this.editGroup.Controls.Add(this.langFilenameLabel);
             this.editGroup.Controls.Add(this.langFilenameTextBox);
-            this.editGroup.Controls.Add(this.eidtLangButton);
+            this.editGroup.Controls.Add(this.editLangButton);
             this.editGroup.Controls.Add(this.langList);
             this.editGroup.Controls.Add(this.langLabel);
             this.editGroup.Location = new System.Drawing.Point(3, 3);
@@ -568,17 +568,17 @@ namespace FenvaTix.Language_Maintenance
             this.langFilenameTextBox.Size = new System.Drawing.Size(386, 20);
             this.langFilenameTextBox.TabIndex = 11;
             // 
-            // eidtLangButton
+            // editLangButton
             // 
-            this.eidtLangButton.Image = global::FenvaTix.Language_Maintenance.Properties.Resources.edit;
-            this.eidtLangButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.eidtLangButton.Location = new System.Drawing.Point(243, 17);
-            this.eidtLangButton.Name = "eidtLangButton";
-            this.eidtLangButton.Size = new System.Drawing.Size(75, 23);
-            this.eidtLangButton.TabIndex = 9;
-            this.eidtLangButton.Text = "Edit...";
-            this.eidtLangButton.UseVisualStyleBackColor = true;
-            this.eidtLangButton.Click += new System.EventHandler(this.editLangButton_Click);
+            this.editLangButton.Image = global::FenvaTix.Language_Maintenance.Properties.Resources.edit;
+            this.editLangButton.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.editLangButton.Location = new System.Drawing.Point(243, 17);
+            this.editLangButton.Name = "editLangButton";
+            this.editLangButton.Size = new System.Drawing.Size(75, 23);
+            this.editLangButton.TabIndex = 9;
+            this.editLangButton.Text = "Edit...";
+            this.editLangButton.UseVisualStyleBackColor = true;
+            this.editLangButton.Click += new System.EventHandler(this.editLangButton_Click);
             // 
             // langList
             // 
@@ -681,7 +681,7 @@ namespace FenvaTix.Language_Maintenance
         private System.Windows.Forms.Label langLabel;
         private System.Windows.Forms.Label langFilenameLabel;
         private System.Windows.Forms.TextBox langFilenameTextBox;
-        private System.Windows.Forms.Button eidtLangButton;
+        private System.Windows.Forms.Button editLangButton;
         private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem viewToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem testModeToolStripMenuItem;

@@ -68,31 +68,31 @@ namespace ValnoFen
         /// </summary>
         public static void TransferFile(FileInfo sourceFileInfo, FileInfo destFileInfo, FileMode fileMode, FileAccess fileAccess)
         {
-            FileStream posLogStream = null;
+            FileStream sourceStream = null;
             FileStream tempStream = null;
-            FileStream posSauStream = null;
+            FileStream destStream = null;
             FileInfo tempFileInfo = null;
             try
             {
-                posLogStream = sourceFileInfo.OpenRead();
+                sourceStream = sourceFileInfo.OpenRead();
                 tempFileInfo = new FileInfo(Path.GetTempFileName());
                 tempStream = tempFileInfo.OpenWrite();
-                TransferFile(posLogStream, tempStream);
+                TransferFile(sourceStream, tempStream);
 
                 // The inner TransferFile already closed these; closing again is harmless.
-                posLogStream.Close();
+                sourceStream.Close();
                 tempStream.Close();
                 tempStream = tempFileInfo.OpenRead();
 
-                posSauStream = new FileStream(destFileInfo.FullName, fileMode, fileAccess);
-                TransferFile(tempStream, posSauStream);
+                destStream = new FileStream(destFileInfo.FullName, fileMode, fileAccess);
+                TransferFile(tempStream, destStream);
                 tempStream.Close();
             }
             finally
             {
-                CloseFileStream(posLogStream);
+                CloseFileStream(sourceStream);
                 CloseFileStream(tempStream);
-                CloseFileStream(posSauStream);
+                CloseFileStream(destStream);
                 if (tempFileInfo != null)
                     tempFileInfo.Delete();
             }

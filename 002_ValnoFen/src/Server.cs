@@ -17,11 +17,11 @@ namespace ValnoFen
         /// Returns the error instead of throwing so remote callers get a value; on failure both out
         /// parameters may stay null.
         /// </summary>
-        public Exception CreateUploadSlot(FileInfo sourceInfo, out FileInfo destInfo, out FileStream destSteam, TransferFileType transferFileType)
+        public Exception CreateUploadSlot(FileInfo sourceInfo, out FileInfo destInfo, out FileStream destStream, TransferFileType transferFileType)
         {
             Exception errResult = null;
             destInfo = null;
-            destSteam = null;
+            destStream = null;
             try
             {
                 AddLogEntry(new LogEntryEventArgs("Creating upload slot for " + transferFileType.ToString() + " file: " + sourceInfo.Name));
@@ -30,12 +30,12 @@ namespace ValnoFen
                     // The stream opens in Append mode, so an existing inbox file of the same name
                     // is extended, not overwritten.
                     destInfo = new FileInfo(settings.fileTransfer.folders.inbox + @"\" + sourceInfo.Name);
-                    destSteam = new FileStream(destInfo.FullName, FileMode.Append, FileAccess.Write);
+                    destStream = new FileStream(destInfo.FullName, FileMode.Append, FileAccess.Write);
                 }
                 else if (transferFileType == TransferFileType.Journal)
                 {
                     destInfo = new FileInfo(settings.fileTransfer.folders.inbox + @"\" + sourceInfo.Name);
-                    destSteam = new FileStream(destInfo.FullName, FileMode.Append, FileAccess.Write);
+                    destStream = new FileStream(destInfo.FullName, FileMode.Append, FileAccess.Write);
                 }
                 else
                 {
@@ -67,13 +67,13 @@ namespace ValnoFen
             return errResult;
         }//GetTempFileName
 
-        public string GetTempFilename(ref FileStream la)
+        public string GetTempFilename(ref FileStream tempStream)
         {
             string res = "";
             try
             {
                 res = Path.GetTempFileName();
-                la = new FileInfo(res).OpenRead();
+                tempStream = new FileInfo(res).OpenRead();
             }
             catch (Exception err)
             {

@@ -32,15 +32,22 @@ namespace FenvaTix.Tests
         }
 
         [Fact]
-        public void LanguageAddedInLangSetupIsListedOnClose()
+        public void LanguagesAddedAndDeletedInLangSetupAreListedOnClose()
         {
             Open(TwoProgramsTwoLanguages);
             Find<Button>("editLangButton").PerformClick();
             LangSetup dialog = OpenedForm<LangSetup>();
             AddRow(dialog, "langGridView", "French", "fr");
-            ((ToolStrip)dialog.Controls.Find("langBindingNavigator", true).Single()).Items["closeToolStripButton"].PerformClick();
+            // The first row is deleted while its Name cell is in edit.
+            DataGridView grid = (DataGridView)dialog.Controls.Find("langGridView", true).Single();
+            grid.CurrentCell = grid.Rows[0].Cells[0];
+            grid.BeginEdit(true);
+            ToolStrip navigator = (ToolStrip)dialog.Controls.Find("langBindingNavigator", true).Single();
+            navigator.Items["bindingNavigatorDeleteItem"].PerformClick();
+            navigator.Items["closeToolStripButton"].PerformClick();
 
-            Assert.Equal(new[] { "English", "German", "French" }, Find<ComboBox>("langList").Items.Cast<string>());
+            Assert.Equal(new[] { "German", "French" }, Find<ComboBox>("langList").Items.Cast<string>());
+            Assert.Equal("de", form.settings.GetLangFileExt("German"));
             Assert.Equal("fr", form.settings.GetLangFileExt("French"));
         }
 

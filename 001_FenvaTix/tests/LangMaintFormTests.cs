@@ -97,13 +97,25 @@ namespace FenvaTix.Tests
             Assert.Equal(new[] { "One", "Two", "New entry" }, Rows("Reference"));
             Assert.Equal(new[] { "One", "Zwei", "New entry" }, Rows("Edit"));
 
-            // After a row other than the last is deleted, a new entry still gets a number of its own.
-            grid.CurrentCell = grid.Rows[0].Cells[0];
+            // The first row is deleted while its Edit cell is in edit; the rows after it keep their
+            // values when saved, and a new entry still gets a number of its own.
+            grid.CurrentCell = grid.Rows[0].Cells[2];
+            grid.BeginEdit(true);
             Click("xmlBindingNavigator", "bindingNavigatorDeleteItem");
+            Click("xmlIOToolStrip", "saveToolStripButton");
+            Assert.Equal(new[] { "Zwei", "New entry" }, Rows("Edit"));
             textToAdd.Text = "Later";
             Assert.Null(MessageShownBy(() => Click("xmlBindingNavigator", "customAddToolStripButton")));
             Assert.Equal(new[] { "Two", "New entry", "Later" }, Rows("Reference"));
             Assert.Equal(new[] { "2", "3", "4" }, Rows("#"));
+
+            // A row picked by its header leaves Mono's grid with no current cell and the navigator
+            // where it was; the picked row goes.
+            grid.CurrentCell = grid.Rows[0].Cells[0];
+            grid.CurrentCell = null;
+            grid.Rows[1].Selected = true;
+            Click("xmlBindingNavigator", "bindingNavigatorDeleteItem");
+            Assert.Equal(new[] { "Two", "Later" }, Rows("Reference"));
         }
 
         [Fact]

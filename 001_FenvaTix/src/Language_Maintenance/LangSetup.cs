@@ -13,6 +13,7 @@ namespace FenvaTix.Language_Maintenance
             this.mainForm = mainForm;
             // The grid edits the main form's list itself; the main form saves it when it closes.
             langBindingSource.DataSource = mainForm.settings.Languages;
+            PLLangMaintForm.ClearGridBeforeDelete( langBindingNavigator, langGridView );
         }
 
         private void closeToolStripButton_Click(object sender, EventArgs e)

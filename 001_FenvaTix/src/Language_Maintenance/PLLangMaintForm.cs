@@ -29,17 +29,32 @@ namespace FenvaTix.Language_Maintenance
             // Mono sizes a hosted text box by its text, which leaves the empty Add box no width;
             // it keeps the designer's width of 100.
             textToAddToolStripTextBox.TextBox.MinimumSize = new Size( 100, 0 );
-            // Mono's navigator removes the current row without validating the grid first, and the
-            // grid then commits the cell in edit into the removed row. The cell's edit is ended
-            // first: setting DeleteItem again puts the navigator's own handler after this one.
-            bindingNavigatorDeleteItem.Click += delegate { xmlGridView.EndEdit(); };
-            xmlBindingNavigator.DeleteItem = bindingNavigatorDeleteItem;
+            // Mono's navigator removes the current row while the grid still holds a current cell,
+            // and the grid then commits that cell into the row that takes the removed row's place;
+            // the grid lets go of the row first, here and in the setup dialogs.
+            ClearGridBeforeDelete( xmlBindingNavigator, xmlGridView );
             xmlLangTable.TableNewRow += new DataTableNewRowEventHandler( xmlLangTable_TableNewRow );
             // Reload, settings-file and edit actions stay disabled until a program and language
             // have been loaded.
             reloadToolStripButton.Enabled = false;
             editIniFiletoolStripButton.Enabled = false;
             EnableEditActions( false );
+        }
+
+        public static void ClearGridBeforeDelete( BindingNavigator navigator, DataGridView grid )
+        {
+            // A row picked by its header leaves Mono's grid with no current cell and the navigator
+            // where it was, so the navigator is moved to the highlighted row. The grid's edit is
+            // ended and its current cell cleared; setting DeleteItem again puts the navigator's own
+            // handler after this one.
+            navigator.DeleteItem.Click += delegate
+            {
+                int pickedRow = grid.SelectedRows.Count > 0 ? grid.SelectedRows[0].Index : navigator.BindingSource.Position;
+                grid.EndEdit();
+                navigator.BindingSource.Position = pickedRow;
+                grid.CurrentCell = null;
+            };
+            navigator.DeleteItem = navigator.DeleteItem;
         }
 
         private void xmlLangTable_TableNewRow(object sender, DataTableNewRowEventArgs e)

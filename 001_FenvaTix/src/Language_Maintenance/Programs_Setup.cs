@@ -13,6 +13,7 @@ namespace FenvaTix.Language_Maintenance
             this.mainForm = mainForm;
             // The grid edits the main form's list itself; the main form saves it when it closes.
             programsBindingSource.DataSource = mainForm.settings.Programs;
+            PLLangMaintForm.ClearGridBeforeDelete( programsBindingNavigator, programsGridView );
         }
 
         private void closeToolStripButton_Click(object sender, EventArgs e)
